@@ -342,10 +342,10 @@ namespace MyProject
 					}
 					else
 					{
-						this.chart1.DataSource = dataTable;
-						this.chart1.DataBind();
 						this.chart1.Series[0].XValueMember = "答案";
 						this.chart1.Series[0].YValueMembers = "数量";
+						this.chart1.DataSource = dataTable;
+						this.chart1.DataBind();
 					}
 				}
 			}

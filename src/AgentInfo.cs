@@ -1,0 +1,9 @@
+namespace AgentInfo
+{
+    /// <summary>
+    /// 产品信息
+    /// </summary>
+    public class product
+    {
+    }
+}

@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+using MyProject;
+using Paway.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MyProject.Tests
+{
+    /// <summary>
+    /// Each test starts from a fresh info.exe made from info.sql and no config.ini, beside the runner.
+    /// </summary>
+    public abstract class AppTest
+    {
+        protected static readonly string Dir = Application.StartupPath;
+        protected readonly MyModule My = new MyModule();
+
+        protected AppTest()
+        {
+            File.Delete(Path.Combine(Dir, "info.exe"));
+            File.Delete(Path.Combine(Dir, "config.ini"));
+            Process p = Process.Start(new ProcessStartInfo("sh", "-c \"sqlite3 info.exe < info.sql\"") { WorkingDirectory = Dir, UseShellExecute = false });
+            p.WaitForExit();
+            MyModule.bool_start = false;
+            MyModule.img = null;
+        }
+
+        protected string Sql(string sql)
+        {
+            return My.getDataTable(sql).Rows[0][0].ToString();
+        }
+    }
+
+    /// <summary>
+    /// Answers the modal dialogs the code under test opens (Frm_msg, MessageBox, common dialogs)
+    /// from a timer on the same thread, and keeps what each one said.
+    /// </summary>
+    public sealed class Dialogs : IDisposable
+    {
+        public readonly List<string> Said = new List<string>();
+        private readonly Timer timer = new Timer { Interval = 50 };
+
+        public Dialogs(Func<Form, bool> answer = null)
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+                {
+                    if (!f.Modal || !f.Visible) continue;
+                    Frm_msg msg = f as Frm_msg;
+                    Said.Add(msg != null ? msg.Message.Text : f.Text);
+                    f.DialogResult = answer == null || answer(f) ? DialogResult.OK : DialogResult.Cancel;
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
+        }
+    }
+
+    static class FormsExtensions
+    {
+        public static IEnumerable<Form> Cast(this FormCollection forms)
+        {
+            foreach (Form f in forms) yield return f;
+        }
+    }
+}
