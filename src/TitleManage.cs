@@ -207,6 +207,8 @@ namespace MyProject
 			int num = 0;
 			int num2 = 0;
 			this.dtTemp = this.dt.Clone();
+			// The page copy holds 是否选择 as a boolean, so the check box column shows it checked.
+			this.dtTemp.Columns["是否选择"].DataType = typeof(bool);
 			// The last page ends at nMax rather than at a full page, so a short final page never
 			// reads past the end of dt.
 			if (this.pageCurrent == this.pageCount)

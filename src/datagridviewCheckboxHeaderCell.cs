@@ -10,7 +10,7 @@ namespace MyProject
     }
 
     /// <summary>
-    /// 列头中画出的复选框，点击列头时切换选中并触发 OnCheckBoxClicked
+    /// 列头中画出的复选框，点击该列头时切换选中并触发 OnCheckBoxClicked
     /// </summary>
     public class datagridviewCheckboxHeaderCell : DataGridViewColumnHeaderCell
     {
@@ -25,14 +25,29 @@ namespace MyProject
             ControlPaint.DrawCheckBox(graphics, p.X, p.Y, 13, 13, _checked ? ButtonState.Checked : ButtonState.Normal);
         }
 
-        protected override void OnMouseClick(DataGridViewCellMouseEventArgs e)
+        private DataGridView grid;
+
+        /// <summary>
+        /// 列头的点击由所在表格的 ColumnHeaderMouseClick 事件得知
+        /// </summary>
+        protected override void OnDataGridViewChanged()
         {
+            base.OnDataGridViewChanged();
+            if (grid != null)
+                grid.ColumnHeaderMouseClick -= Grid_ColumnHeaderMouseClick;
+            grid = DataGridView;
+            if (grid != null)
+                grid.ColumnHeaderMouseClick += Grid_ColumnHeaderMouseClick;
+        }
+
+        private void Grid_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.ColumnIndex != ColumnIndex)
+                return;
             _checked = !_checked;
             if (OnCheckBoxClicked != null)
                 OnCheckBoxClicked(this, new datagridviewCheckboxHeaderEventArgs { CheckedState = _checked });
-            if (DataGridView != null)
-                DataGridView.InvalidateCell(this);
-            base.OnMouseClick(e);
+            grid.InvalidateCell(this);
         }
     }
 }

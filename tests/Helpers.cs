@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using MyProject;
 using Paway.Windows.Forms;
@@ -43,6 +44,7 @@ namespace MyProject.Tests
     {
         public readonly List<string> Said = new List<string>();
         private readonly Timer timer = new Timer { Interval = 50 };
+        private readonly HashSet<Form> seen = new HashSet<Form>();
 
         public Dialogs(Func<Form, bool> answer = null)
         {
@@ -50,10 +52,20 @@ namespace MyProject.Tests
             {
                 foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
                 {
-                    if (!f.Modal || !f.Visible) continue;
+                    if (!f.Modal || !f.Visible || !seen.Add(f)) continue;
                     Frm_msg msg = f as Frm_msg;
-                    Said.Add(msg != null ? msg.Message.Text : f.Text);
-                    f.DialogResult = answer == null || answer(f) ? DialogResult.OK : DialogResult.Cancel;
+                    object text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f);
+                    Said.Add(msg != null ? msg.Message.Text : (string)text ?? f.Text);
+                    // answered from the dialog's own loop, so dialogs that the answer opens are answered too
+                    f.BeginInvoke(new Action(() =>
+                    {
+                        bool ok = answer == null || answer(f);
+                        IButtonControl button = ok ? f.AcceptButton : f.CancelButton;
+                        if (button != null)
+                            button.PerformClick();
+                        else
+                            f.DialogResult = ok ? DialogResult.OK : DialogResult.Cancel;
+                    }));
                 }
             };
             timer.Start();
