@@ -80,6 +80,7 @@ namespace MyProject
             this.Lb_Name.TabIndex = 0;
             this.Lb_Name.Tag = "代表队名称";
             this.Lb_Name.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Lb_Name.ContextMenuStrip = this.contextMenuStrip1;
             this.Lb_Name.Click += new System.EventHandler(this.Lb_Name_Click);
             // 
             // 设置姓名字体ToolStripMenuItem

@@ -25,6 +25,13 @@ namespace MyProject
             Class_Function.CreateTree(dt_huanjie, treeView1);
             Class_Function.SetImage();
             titleManage1.InitDataGrid();
+        }
+
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // 标签和得分面板在界面设置页显示时才摆放一次（隐藏的控件不按保存的设置格式化）
+            if (tabControl1.SelectedTab != tabPage2 || panel1.Controls.Count > 0)
+                return;
             // 每个环节一个标签，每个代表队一个得分面板，按保存的设置摆放
             for (int i = 0; i < dt_huanjie.Rows.Count; i++)
             {

@@ -75,6 +75,20 @@ namespace MyProject.Tests
         {
             timer.Dispose();
         }
+
+        /// <summary>Types a file name into an open or save dialog; answer true after it.</summary>
+        public static bool ChooseFile(Form dialog, string path)
+        {
+            Stack<Control> controls = new Stack<Control>(new Control[] { dialog });
+            while (controls.Count > 0)
+            {
+                Control c = controls.Pop();
+                if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown)
+                    c.Text = path;
+                foreach (Control child in c.Controls) controls.Push(child);
+            }
+            return true;
+        }
     }
 
     static class FormsExtensions
