@@ -24,10 +24,14 @@ namespace MyProject.Tests
         {
             File.Delete(Path.Combine(Dir, "info.exe"));
             File.Delete(Path.Combine(Dir, "config.ini"));
-            Process p = Process.Start(new ProcessStartInfo("sh", "-c \"sqlite3 info.exe < info.sql\"") { WorkingDirectory = Dir, UseShellExecute = false });
-            p.WaitForExit();
+            Shell("sqlite3 info.exe < info.sql");
             MyModule.bool_start = false;
             MyModule.img = null;
+        }
+
+        protected static void Shell(string command)
+        {
+            Process.Start(new ProcessStartInfo("sh", "-c \"" + command + "\"") { WorkingDirectory = Dir, UseShellExecute = false }).WaitForExit();
         }
 
         protected string Sql(string sql)
