@@ -263,9 +263,9 @@ namespace MyProject
 
           using (Bitmap msk = new Bitmap(markImage))
           {
-            // MakeTransparent with no argument treats the copy's bottom-left pixel color as
-            // transparent, in addition to the green color key.
-            msk.MakeTransparent();
+            // The copy's bottom-left pixel color is made transparent, in addition to the green
+            // color key.
+            msk.MakeTransparent(msk.GetPixel(0, msk.Height - 1));
             // The source rectangle is the full size of the original watermark, so the whole
             // watermark is scaled into markRect.
             graphics.DrawImage(msk, markRect, 0, 0, markImage.Width, markImage.Height, GraphicsUnit.Pixel, ia);

@@ -47,6 +47,7 @@ namespace MyProject
         public static string SoftName = "签到机";//产品名称
         public static string SoftVersion = "1.0.0.0";//产品版本
         public static string UpdateUrl = "http://update.example/update/app/";//产品升级路径
+        public static string NetAddress = "203.0.113.10";//判断网络是否连接时ping的地址
         public static string SoftIDString = "";
         public static OleDbConnection My_con;
         public static string orderid = "";
@@ -592,6 +593,8 @@ namespace MyProject
                 desfolderwer = desdir + foldername;
             }
             string[] filenames = Directory.GetFileSystemEntries(srcdir);
+            for (int i = 0; i < filenames.Length; i++)
+                filenames[i] = filenames[i].Replace('/', '\\');//名称按“\\”截取，路径统一用“\\”
             foreach (string file in filenames)
             {
                 if (Directory.Exists(file))
@@ -622,7 +625,7 @@ namespace MyProject
             try
             {
                 Ping pingSend = new Ping();
-                PingReply reply = pingSend.Send("203.0.113.10");
+                PingReply reply = pingSend.Send(NetAddress);
                 if (reply.Status == IPStatus.Success)
                     return true;
                 else
