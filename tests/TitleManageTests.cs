@@ -160,7 +160,8 @@ namespace MyProject.Tests
         {
             TitleManage tm = Grid(3);
             File.Delete("题目.xls");
-            using (new Dialogs())
+            string file = Path.GetFullPath("题目.xls");
+            using (new Dialogs(f => f.Text != "请选择要保存的目录" || Dialogs.ChooseFile(f, file)))
             {
                 // the saved file is then opened; no program here opens .xls files
                 try { tm.Call("qqButton1_Click"); }
