@@ -83,6 +83,13 @@ namespace MyProject.Tests
         /// <summary>Types a file name into an open or save dialog; answer true after it.</summary>
         public static bool ChooseFile(Form dialog, string path)
         {
+            // Mono's dialog draws picture thumbnails on a thread that waits for this one: let it
+            // finish, or closing the dialog deadlocks
+            for (int i = 0; i < 20; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(25);
+            }
             Stack<Control> controls = new Stack<Control>(new Control[] { dialog });
             while (controls.Count > 0)
             {
