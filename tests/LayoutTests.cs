@@ -65,6 +65,10 @@ namespace MyProject.Tests
             Assert.Null(again.BackgroundImage);
             Assert.Equal("Transparent", Class_Function.ReadIniStr("必答题", "背景颜色"));
             Assert.Equal("", Sql("select coalesce(照片,'') from 背景图片 where id=3"));
+            using (new Dialogs())
+                again.Call("设置背景颜色ToolStripMenuItem_Click");
+            Assert.Equal(Color.Black.ToArgb(), again.BackColor.ToArgb());
+            Assert.Equal("Black", Class_Function.ReadIniStr("必答题", "背景颜色"));
             main.Dispose();
         }
 
@@ -84,6 +88,8 @@ namespace MyProject.Tests
             bar.Call("cbbold_Click");
             bar.Call("cb_horright_Click");
             bar.Call("toolStripButton2_Click");
+            bar.cbFamily.Text = "WenQuanYi Micro Hei";
+            bar.Call("cbFamily_SelectedIndexChanged");
             bar.txt_width.Text = "250";
             bar.txt_ver.Text = "90";
             Assert.Equal(new Rectangle(cb.Left, 90, 250, cb.Height), cb.Bounds);
@@ -93,12 +99,17 @@ namespace MyProject.Tests
             Font saved = Class_Function.ReadIniFont("抢答题", "字体", "");
             Assert.Equal(20, saved.SizeInPoints);
             Assert.True(saved.Bold);
+            Assert.Equal("WenQuanYi Micro Hei", saved.FontFamily.Name);
 
             cb.Call("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
             cb.Call("OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 35, 15, 0));
             Assert.Equal(new Point(50, 100), cb.Location);
             Assert.Equal("50", Class_Function.ReadIniStr("抢答题", "left"));
             Assert.Equal("100", Class_Function.ReadIniStr("抢答题", "top"));
+            using (new Dialogs())
+                bar.Call("填充颜色ToolStripMenuItem_Click");
+            Assert.Equal(Color.Black.ToArgb(), cb.BackColor.ToArgb());
+            Assert.Equal("Black", Class_Function.ReadIniStr("抢答题", "背景颜色"));
             main.Dispose();
         }
 

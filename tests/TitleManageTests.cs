@@ -101,7 +101,10 @@ namespace MyProject.Tests
                 num.Text = "9";
                 tm.Call("bt_keep_Click");
                 Assert.True(tm.bj);
+                num.Text = "";
                 score.Text = "10";
+                tm.Call("bt_keep_Click");
+                num.Text = "9";
                 answer.Text = "C";
                 tm.Call("bt_keep_Click");
                 Assert.False(tm.bj);
@@ -121,7 +124,7 @@ namespace MyProject.Tests
                 tm.Call("tl_del_Click");
                 tm.Call("dataGridView4_KeyDown", tm.dataGridView2, new KeyEventArgs(Keys.Delete));
                 Assert.Equal("0", Sql("select count(*) from 题库"));
-                Assert.Equal(new[] { "请输入题目!", "添加失败！", "添加成功!", "更新成功!", "删除成功！", "删除成功！", "删除成功！" }, d.Said);
+                Assert.Equal(new[] { "请输入题目!", "添加失败！", "请输入题目序号!", "添加失败！", "添加成功!", "更新成功!", "删除成功！", "删除成功！", "删除成功！" }, d.Said);
             }
         }
 
