@@ -529,7 +529,9 @@ namespace MyProject
                     UserControlBtnClicked(sender, e);
                 }
             }
-            else
+            // A right click only opens the name's menu: under Mono, Click comes before the menu, and
+            // selecting panel2 recreates its window and so closes the menu before it opens.
+            else if (!(e is MouseEventArgs) || ((MouseEventArgs)e).Button == MouseButtons.Left)
             {
                 panel2.Focus();
             }
@@ -559,6 +561,7 @@ namespace MyProject
             string sql = " update 代表队信息 set  得分=得分+" + MyModule.dou_fz + " where id =" + ID;
             MyMc.getsqlcom(sql);
             tb_score.Text = (MyModule.dou_fz + double.Parse(tb_score.Text)).ToString();
+            ShowScore(tb_score.Text);
         }
         /// <summary>
         /// 评委给选手减分，并显示分数
@@ -570,6 +573,7 @@ namespace MyProject
             string sql = " update 代表队信息 set  得分=得分-" + MyModule.dou_fz + " where id =" + ID;
             MyMc.getsqlcom(sql);
             tb_score.Text = (double.Parse(tb_score.Text) - MyModule.dou_fz).ToString();
+            ShowScore(tb_score.Text);
         }
         private void ShowScore(string strscore)
         {

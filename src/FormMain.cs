@@ -32,6 +32,8 @@ namespace MyProject
             // 标签和得分面板在界面设置页显示时才摆放一次（隐藏的控件不按保存的设置格式化）
             if (tabControl1.SelectedTab != tabPage2 || panel1.Controls.Count > 0)
                 return;
+            // Mono 在工具栏比页面宽时把部分文本框摆错位置，工具栏显示后重新布局一次（.NET 下无影响）
+            userToolTar1.Controls["toolStrip1"].PerformLayout();
             // 每个环节一个标签，每个代表队一个得分面板，按保存的设置摆放
             for (int i = 0; i < dt_huanjie.Rows.Count; i++)
             {

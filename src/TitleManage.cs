@@ -331,7 +331,7 @@ namespace MyProject
 						return;
 					}
 					// id_timu is the key used by the later UPDATE and DELETE statements.
-					this.id_timu = int.Parse(nn["ID", this.rowIndex].Value.ToString());
+					this.id_timu = int.Parse(this.dtTemp.Rows[this.rowIndex]["ID"].ToString());
 					this.txt_timu.Text = this.dtTemp.Rows[this.rowIndex]["题目"].ToString();
 					this.txt_daan.Text = this.dtTemp.Rows[this.rowIndex]["答案"].ToString();
 					this.txt_num.Text = this.dtTemp.Rows[this.rowIndex]["序号"].ToString();

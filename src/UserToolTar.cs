@@ -16,6 +16,10 @@ namespace MyProject
             InitializeComponent();
            // Runs after InitializeComponent so that cbFamily already exists.
            MyModule.GetFontString(cbFamily);
+           // Mono sizes a ToolStripTextBox to its text and ignores the designer's width (40);
+           // a minimum width keeps it, and changes nothing on .NET.
+           foreach (ToolStripTextBox box in new ToolStripTextBox[] { txt_width, txt_height, txt_hor, txt_ver, txt_geshu })
+               box.TextBox.MinimumSize = new Size(40, 0);
         }
         //设置标签的字体
         private void SetIniData(Font font) {

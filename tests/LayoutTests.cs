@@ -82,6 +82,7 @@ namespace MyProject.Tests
             Assert.Same(cb, MyModule.control);
             UserToolTar bar = MyModule.toolbar;
             Assert.Equal(cb.Width.ToString(), bar.txt_width.Text);
+            Assert.All(new[] { bar.txt_width, bar.txt_height, bar.txt_hor, bar.txt_ver, bar.txt_geshu }, box => Assert.True(box.Width >= 30));
 
             bar.cbSize.Text = "20";
             bar.Call("cbSize_SelectedIndexChanged");
@@ -130,7 +131,12 @@ namespace MyProject.Tests
             cs.ShowAnswer = false;
             Assert.Equal("", cs.Get<Label>("lab_answer").Text);
 
-            ContextMenuStrip menu = cs.Get<Label>("Lb_Name").ContextMenuStrip;
+            Label name = cs.Get<Label>("Lb_Name");
+            System.IntPtr handle = name.Handle;
+            cs.Lb_Name_Click(name, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
+            Application.DoEvents();
+            Assert.Equal(handle, name.Handle);
+            ContextMenuStrip menu = name.ContextMenuStrip;
             Assert.Same(cs.Get<ContextMenuStrip>("contextMenuStrip1"), menu);
             string picture = Picture();
             using (new Dialogs(f => f.Text != "Open" || Dialogs.ChooseFile(f, picture)))

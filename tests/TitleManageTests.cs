@@ -120,7 +120,9 @@ namespace MyProject.Tests
                 tm.Call("toolbtn_cancel_Click");
                 Assert.Equal("8", score.Text);
 
+                tm.dataGridView2.CurrentCell = tm.dataGridView2.Rows[1].Cells["Col_timu"];
                 tm.Call("deletesql");
+                Assert.Equal("9", num.Text);
                 tm.Call("tl_del_Click");
                 tm.Call("dataGridView4_KeyDown", tm.dataGridView2, new KeyEventArgs(Keys.Delete));
                 Assert.Equal("0", Sql("select count(*) from 题库"));
