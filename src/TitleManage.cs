@@ -482,7 +482,8 @@ namespace MyProject
 			bool result;
 			try
 			{
-				int index = this.dataGridView2.CurrentRow.Index;
+				// The row the fields were read from; while editing, the grid's current row can move.
+				int index = this.rowIndex;
 				// OleDb binds ? placeholders by position, not by name. The order of the
 				// AddWithValue calls must match the order of the columns in the SQL text.
 				cmdText = " update 题库 set 题目类型=?,分类=?,序号=?, 题目=?, 答案=?  where id =" + this.id_timu;
@@ -505,6 +506,7 @@ namespace MyProject
 			}
 			catch (System.Exception)
 			{
+				MyModule.con_close();
 				result = false;
 			}
 			return result;
@@ -525,7 +527,7 @@ namespace MyProject
 				else if (this.txt_num.Text.Trim() == "")
 				{
 					System.Windows.Forms.MessageBox.Show("请输入题目序号!", "提示");
-					this.txt_timu.Focus();
+					this.txt_num.Focus();
 					result = false;
 				}
 				else
@@ -548,6 +550,7 @@ namespace MyProject
 			}
 			catch (System.Exception ex)
 			{
+				MyModule.con_close();
 				System.Windows.Forms.MessageBox.Show(ex.Message, "提示！");
 				result = false;
 			}
@@ -563,12 +566,14 @@ namespace MyProject
 			{
 				this.MyMc.getsqlcom("delete from 题库 ");
 				Frm_msg.show("提示！", "数据删除完成！", 1);
-				// The bound page table is emptied in place, so the grid clears without a new
-				// query.
+				// The bound page table and dt are emptied in place, so the grid, the paging and
+				// the export clear without a new query.
 				DataTable dataTable = (DataTable)this.dataGridView2.DataSource;
 				dataTable.Rows.Clear();
 				this.dataGridView2.DataSource = dataTable;
 				this.empty();
+				this.dt.Rows.Clear();
+				this.InitData();
 			}
 		}
 		private void bt_excel_Click(object sender, EventArgs e)

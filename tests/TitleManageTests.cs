@@ -113,8 +113,11 @@ namespace MyProject.Tests
                 tm.dataGridView2.CurrentCell = tm.dataGridView2.Rows[0].Cells["Col_timu"];
                 tm.Call("btn_updata_Click");
                 score.Text = "8";
+                tm.dataGridView2.CurrentCell = tm.dataGridView2.Rows[1].Cells["Col_timu"];
                 tm.Call("bt_keep_Click");
                 Assert.Equal("8", Sql("select 题目 from 题库 where 序号=1"));
+                Assert.Equal(new[] { "8", "5" }, new[] { 0, 1 }.Select(i => tm.dataGridView2.Rows[i].Cells["Col_timu"].Value.ToString()));
+                tm.dataGridView2.CurrentCell = tm.dataGridView2.Rows[0].Cells["Col_timu"];
                 tm.Call("tl_xiugai_Click");
                 score.Text = "7";
                 tm.Call("toolbtn_cancel_Click");
@@ -126,7 +129,7 @@ namespace MyProject.Tests
                 tm.Call("tl_del_Click");
                 tm.Call("dataGridView4_KeyDown", tm.dataGridView2, new KeyEventArgs(Keys.Delete));
                 Assert.Equal("0", Sql("select count(*) from 题库"));
-                Assert.Equal(new[] { "请输入题目!", "添加失败！", "请输入题目序号!", "添加失败！", "添加成功!", "更新成功!", "删除成功！", "删除成功！", "删除成功！" }, d.Said);
+                Assert.Equal(new[] { "请输入题目!", "添加失败！", "请输入题目序号!", "添加失败！", "添加成功!", "正在编辑题目，不能选择其它题目！", "更新成功!", "删除成功！", "删除成功！", "删除成功！" }, d.Said);
             }
         }
 
@@ -151,13 +154,19 @@ namespace MyProject.Tests
             Assert.Equal(2, tm.dataGridView2.Rows.Count);
             tm.Call("btn_all_Click");
             Assert.Equal(12, tm.dataGridView2.Rows.Count);
+            My.getsqlcom("WITH RECURSIVE n(i) AS (SELECT 13 UNION ALL SELECT i + 1 FROM n WHERE i < 150) INSERT INTO 题库(序号,题目,答案) SELECT i, 5, 'A' FROM n");
+            tm.Call("btn_all_Click");
             using (new Dialogs(f => false))
                 tm.Call("bt_data_Click");
-            Assert.Equal("12", Sql("select count(*) from 题库"));
+            Assert.Equal("150", Sql("select count(*) from 题库"));
             using (new Dialogs())
+            {
                 tm.Call("bt_data_Click");
-            Assert.Equal("0", Sql("select count(*) from 题库"));
-            Assert.Equal(0, tm.dataGridView2.Rows.Count);
+                Assert.Equal("0", Sql("select count(*) from 题库"));
+                Assert.Equal(0, tm.dataGridView2.Rows.Count);
+                tm.Call("btn_down_Click");
+                Assert.Equal(0, tm.dataGridView2.Rows.Count);
+            }
         }
 
         [Fact]
