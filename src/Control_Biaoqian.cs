@@ -410,12 +410,12 @@ namespace MyProject
                     // Saved under section str, so labels sharing str share this colour.
                     Class_Function.WriteIni(this.str, "背景颜色", converter.ConvertToInvariantString(colorDialog.Color));
                 }
-                catch (Exception exception)
+                catch (Exception)
                 {
-                    throw exception;
+                    throw;
                 }
+                Class_Function.SetNullImage(this, this.str_id, "背景图片", false);
             }
-            Class_Function.SetNullImage(this, this.str_id, "背景图片", false);
         }
 
         //
@@ -443,6 +443,7 @@ namespace MyProject
                 // The rectangle is inset by the pen width so the 3-pixel dashed border stays
                 // inside the client area on the right and bottom edges.
                 e.Graphics.DrawRectangle(pen, 0, 0, base.Width - 3, base.Height - 3);
+                pen.Dispose();
             }
         }
 
@@ -547,7 +548,8 @@ namespace MyProject
         {
             // FormImgList is shown modally. A null MyModule.img afterwards means nothing was
             // chosen and the stored picture is untouched.
-            new FormImgList().ShowDialog();
+            using (FormImgList formImgList = new FormImgList())
+                formImgList.ShowDialog();
             if (MyModule.img != null)
             {
                 string cmdText = "update 背景图片 set 照片=? where id=?";
@@ -565,8 +567,15 @@ namespace MyProject
                 // marks: picture bytes first, then id.
                 command.Parameters.AddWithValue("?", buffer);
                 command.Parameters.AddWithValue("?", this.str_id);
-                command.ExecuteNonQuery();
-                MyModule.con_close();
+                try
+                {
+                    command.ExecuteNonQuery();
+                }
+                finally
+                {
+                    command.Dispose();
+                    MyModule.con_close();
+                }
                 Class_Function.SetPhoto(this, this.str_id, "背景图片");
             }
         }

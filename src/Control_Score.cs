@@ -339,21 +339,26 @@ namespace MyProject
                 tb_score.Font = Class_Function.ReadIniFont("代表队分数", "字体", "微软雅黑, 14pt, style=Bold");
                 tb_score.Height = Class_Function.ReadIniInt("代表队分数", "height", tb_score.Height.ToString());
                 this.Tag = xuhao.ToString();
+                // Each panel takes the picture whose id SetImage loads into its contest image:
+                // panel3 20 (Img_score), panel1 19 (Img_Scoreback), panel2 12 (Img_ScoreName).
                 if (MyModule.bool_start == true && MyModule.Img_score != null)
                 {
                     this.panel3.BackgroundImage = MyModule.Img_score;
                 }
-                Class_Function.SetPhoto(panel2, "19", "背景图片");
-                if (MyModule.bool_start == true && MyModule.Img_score != null)
+                else
+                    Class_Function.SetPhoto(panel3, "20", "背景图片");
+                if (MyModule.bool_start == true && MyModule.Img_Scoreback != null)
                 {
-                    this.panel2.BackgroundImage = MyModule.Img_score;
+                    this.panel1.BackgroundImage = MyModule.Img_Scoreback;
                 }
-                Class_Function.SetPhoto(panel2, "20", "背景图片");
-                if (MyModule.bool_start == true && MyModule.Img_score != null)
+                else
+                    Class_Function.SetPhoto(panel1, "19", "背景图片");
+                if (MyModule.bool_start == true && MyModule.Img_ScoreName != null)
                 {
-                    this.panel2.BackgroundImage = MyModule.Img_score;
+                    this.panel2.BackgroundImage = MyModule.Img_ScoreName;
                 }
-                Class_Function.SetPhoto(panel2, "12", "背景图片");
+                else
+                    Class_Function.SetPhoto(panel2, "12", "背景图片");
             }
             catch (Exception ex)
             {
@@ -470,7 +475,9 @@ namespace MyProject
         #endregion
         private void Control_Pw_Load(object sender, EventArgs e)
         {
-            move = new Class_Move(this.ParentForm);
+            // Bool_Edit may have made move already; its handlers are removed through that instance.
+            if (move == null)
+                move = new Class_Move(this.ParentForm);
             // Focus editing is wired only in setup mode; once the contest has started, clicks go
             // to UserControlBtnClicked instead.
             if (MyModule.bool_start == false)
@@ -557,10 +564,11 @@ namespace MyProject
         {
             // The stored score is changed by the delta inside the database, but the label is
             // recomputed from its own text. The label must therefore already hold the stored score
-            // as a number. For example, dou_fz 5 and label "20" give "25".
+            // as a number; an empty label (Str_Score 0) counts as 0. For example, dou_fz 5 and
+            // label "20" give "25".
             string sql = " update 代表队信息 set  得分=得分+" + MyModule.dou_fz + " where id =" + ID;
             MyMc.getsqlcom(sql);
-            tb_score.Text = (MyModule.dou_fz + double.Parse(tb_score.Text)).ToString();
+            tb_score.Text = (MyModule.dou_fz + (tb_score.Text == "" ? 0 : double.Parse(tb_score.Text))).ToString();
             ShowScore(tb_score.Text);
         }
         /// <summary>
@@ -572,7 +580,7 @@ namespace MyProject
             // its own current text.
             string sql = " update 代表队信息 set  得分=得分-" + MyModule.dou_fz + " where id =" + ID;
             MyMc.getsqlcom(sql);
-            tb_score.Text = (double.Parse(tb_score.Text) - MyModule.dou_fz).ToString();
+            tb_score.Text = ((tb_score.Text == "" ? 0 : double.Parse(tb_score.Text)) - MyModule.dou_fz).ToString();
             ShowScore(tb_score.Text);
         }
         private void ShowScore(string strscore)
@@ -626,6 +634,7 @@ namespace MyProject
                 p.DashStyle = DashStyle.Dash;
                 p.DashPattern = new float[] { 4, 2 };
                 e.Graphics.DrawRectangle(p, 0, 0, this.Width - 3, this.Height - 3);
+                p.Dispose();
             }
 
         }

@@ -67,6 +67,7 @@ namespace MyProject
                 // Subtracting 3 keeps the 3-pixel pen's right and bottom edges inside; a 705-wide
                 // control draws its right side at x=702.
                 e.Graphics.DrawRectangle(pen, 0, 0, this.Width - 3, this.Height - 3);
+                pen.Dispose();
             }
         }
 
@@ -117,8 +118,8 @@ namespace MyProject
 
         private void 纹理ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FormImgList dlg = new FormImgList();
-            dlg.ShowDialog();
+            using (FormImgList dlg = new FormImgList())
+                dlg.ShowDialog();
             if (MyModule.img != null)
             {
                 String sql = "update 背景图片 set 照片=? where id=?";
@@ -136,8 +137,15 @@ namespace MyProject
                 //数组保存到表。
                 cmd.Parameters.AddWithValue("?", bt);
                 cmd.Parameters.AddWithValue("?", id_backimg);
-                cmd.ExecuteNonQuery();
-                MyModule.con_close();
+                try
+                {
+                    cmd.ExecuteNonQuery();
+                }
+                finally
+                {
+                    cmd.Dispose();
+                    MyModule.con_close();
+                }
                 Class_Function.SetPhoto(this, id_backimg, "背景图片");
             }
         }

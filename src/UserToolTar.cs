@@ -290,13 +290,13 @@ namespace MyProject
                     ColorConverter cc = new ColorConverter();
                     Class_Function.WriteIni(MyModule.strbiaoshi, "背景颜色", cc.ConvertToInvariantString(col.Color));
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    throw ex;
+                    throw;
                 }
+                // The picture is cleared only when a colour was chosen.
+                Class_Function.SetNullImage(MyModule.control, MyModule.id_backimg, "背景图片", false);
             }
-            // Runs whether the colour dialog was confirmed or cancelled.
-            Class_Function.SetNullImage(MyModule.control, MyModule.id_backimg, "背景图片", false);
 
         }
         //选择图片作为控件背景
@@ -316,10 +316,10 @@ namespace MyProject
 
         private void 纹理ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FormImgList f = new FormImgList();
             // The dialog is modal. MyModule.img is read only after it closes, and nothing is
             // written unless an image, a panel and a picture id are all present.
-            f.ShowDialog();
+            using (FormImgList f = new FormImgList())
+                f.ShowDialog();
             if (MyModule.img != null && MyModule.control != null && !string.IsNullOrEmpty(MyModule.id_backimg))
             {
                 string sql = "update 背景图片 set 照片=? where id=?";
@@ -337,8 +337,15 @@ namespace MyProject
                 // added before the id, in the order the placeholders appear in the SQL.
                 cmd.Parameters.AddWithValue("?", buffer);
                 cmd.Parameters.AddWithValue("?", MyModule.id_backimg);
-                cmd.ExecuteNonQuery();
-                MyModule.con_close();
+                try
+                {
+                    cmd.ExecuteNonQuery();
+                }
+                finally
+                {
+                    cmd.Dispose();
+                    MyModule.con_close();
+                }
                 Class_Function.SetPhoto(MyModule.control, MyModule.id_backimg, "背景图片");
             }
         }

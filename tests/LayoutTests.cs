@@ -60,6 +60,10 @@ namespace MyProject.Tests
             Assert.Equal(Color.Black.ToArgb(), again.lab.ForeColor.ToArgb());
             Assert.Equal(font, again.lab.Font);
             Assert.Equal(Color.Red.ToArgb(), ((Bitmap)again.BackgroundImage).GetPixel(0, 0).ToArgb());
+            using (new Dialogs(f => false))
+                again.Call("设置背景颜色ToolStripMenuItem_Click");
+            Assert.NotNull(again.BackgroundImage);
+            Assert.Equal("1", Sql("select count(照片) from 背景图片 where id=3"));
 
             again.Call("设置背景透明ToolStripMenuItem_Click");
             Assert.Null(again.BackgroundImage);
@@ -107,6 +111,11 @@ namespace MyProject.Tests
             Assert.Equal(new Point(50, 100), cb.Location);
             Assert.Equal("50", Class_Function.ReadIniStr("抢答题", "left"));
             Assert.Equal("100", Class_Function.ReadIniStr("抢答题", "top"));
+            Picture();
+            Shell("sqlite3 info.exe \\\"update 背景图片 set 照片=readfile('pic.png') where id=3\\\"");
+            using (new Dialogs(f => false))
+                bar.Call("填充颜色ToolStripMenuItem_Click");
+            Assert.Equal("1", Sql("select count(照片) from 背景图片 where id=3"));
             using (new Dialogs())
                 bar.Call("填充颜色ToolStripMenuItem_Click");
             Assert.Equal(Color.Black.ToArgb(), cb.BackColor.ToArgb());
@@ -125,6 +134,9 @@ namespace MyProject.Tests
             cs.jianfeng();
             Assert.Equal("10", cs.Get<Label>("tb_score").Text);
             Assert.Equal("10", Sql("select 得分 from 代表队信息 where id=2"));
+            cs.Str_Score = 0;
+            cs.jiafeng();
+            Assert.Equal("10", cs.Get<Label>("tb_score").Text);
             cs.Str_Answer = "B";
             cs.ShowAnswer = true;
             Assert.Equal("B", cs.Get<Label>("lab_answer").Text);
@@ -196,7 +208,7 @@ namespace MyProject.Tests
         public void ThemeImagesAreLoadedAndUsedInRunMode()
         {
             Picture();
-            Shell("sqlite3 info.exe \\\"update 背景图片 set 照片=readfile('pic.png') where id in (6,20)\\\"");
+            Shell("sqlite3 info.exe \\\"update 背景图片 set 照片=readfile('pic.png') where id in (6,19,20)\\\"");
             Class_Function.SetImage();
             Assert.NotNull(MyModule.Img_timu);
             Assert.NotNull(MyModule.Img_score);
@@ -210,6 +222,9 @@ namespace MyProject.Tests
             Control_Score cs = OnForm(new Control_Score());
             cs.SetFormat();
             Assert.Same(MyModule.Img_score, cs.Get<Panel>("panel2").BackgroundImage);
+            cs.SetFormat("代表队");
+            Assert.Same(MyModule.Img_score, cs.Get<Panel>("panel3").BackgroundImage);
+            Assert.Same(MyModule.Img_Scoreback, cs.Get<Panel>("panel1").BackgroundImage);
             cs.FindForm().Dispose();
             cb.FindForm().Dispose();
         }
