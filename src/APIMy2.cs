@@ -224,7 +224,7 @@ namespace MyProject
         /// <param name="piDevCacheLength">读取应返回的缓存记录的长度 int类型</param>
         /// <returns>1 操作成功|0 操作失败</returns>
         [DllImport("SWHidApi.dll", CallingConvention = CallingConvention.Cdecl)]
-        public static extern bool SWHid_GetDevCache(byte[] pucDevJsonCache, out ushort piDevCacheLength);
+        public static extern bool SWHid_GetDevCache(byte[] pucDevJsonCache, out int piDevCacheLength);
         /// <summary>
         /// 删除设备读卡缓存的进度数据
         /// </summary>

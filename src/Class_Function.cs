@@ -187,7 +187,8 @@ namespace MyProject
             }
             catch (Exception)
             {
-                return 0;
+                int defalt;
+                return int.TryParse(defaltstr, out defalt) ? defalt : 0;//存的值不是数字时用默认值
             }
         }       
         /// <summary>
@@ -294,9 +295,8 @@ namespace MyProject
             }
         }
          /// <summary>
-         /// Unlike the colour reader, this uses the current-culture ConvertFromString, while
-         /// SetFont writes the invariant form. The two agree as long as the culture's list
-         /// separator is a comma.
+         /// Like the colour reader, this reads the invariant form that SetFont writes, whatever
+         /// the culture's list separator and decimal mark.
          /// </summary>
          public static Font ReadIniFont(string str1, string str2, string defaltstr)
         {
@@ -309,7 +309,7 @@ namespace MyProject
                     str = defaltstr;
                 }
                 FontConverter font = new FontConverter();
-                Font f = (Font)font.ConvertFromString(str);
+                Font f = (Font)font.ConvertFromInvariantString(str);
                 return f;
             }
             catch (Exception)
@@ -333,7 +333,7 @@ namespace MyProject
                     }
                 }
                 FontConverter fc = new FontConverter();
-                Font f = (Font)fc.ConvertFromString(str);
+                Font f = (Font)fc.ConvertFromInvariantString(str);
                 return f;
             }
             catch (Exception)
@@ -444,16 +444,22 @@ namespace MyProject
                     string str = "update " + str_tabel + " set 照片=? where id=?";
                     OleDbConnection con = MyModule.getcon();
                     OleDbCommand cal = new OleDbCommand(str, con);                   
-                    FileStream fs = new FileStream(openfile.FileName, FileMode.Open);
+                    FileStream fs = new FileStream(openfile.FileName, FileMode.Open, FileAccess.Read);
                     BinaryReader br = new BinaryReader(fs);
-                    Byte[] data = br.ReadBytes((int)fs.Length);
-                    cal.Parameters.AddWithValue("?", data);
-                    cal.Parameters.AddWithValue("?", int.Parse(str_id));
-                    cal.ExecuteNonQuery();
-                    br.Close();
-                    fs.Close();
-                    fs.Dispose();
-                    MyModule.con_close();
+                    try
+                    {
+                        Byte[] data = br.ReadBytes((int)fs.Length);
+                        cal.Parameters.AddWithValue("?", data);
+                        cal.Parameters.AddWithValue("?", int.Parse(str_id));
+                        cal.ExecuteNonQuery();
+                    }
+                    finally
+                    {
+                        br.Close();
+                        fs.Close();
+                        fs.Dispose();
+                        MyModule.con_close();
+                    }
                     // Reloads the picture from the database rather than the file, so the control
                     // shows what was actually stored.
                     SetPhoto(control, str_id, str_tabel);
@@ -488,18 +494,24 @@ namespace MyProject
                     string str = "update " + str_tabel + " set 音频=? where id=?";
                     OleDbConnection con = MyModule.getcon();
                     OleDbCommand cal = new OleDbCommand(str, con);
-                    FileStream fs = new FileStream(openfile.FileName, FileMode.Open);
+                    FileStream fs = new FileStream(openfile.FileName, FileMode.Open, FileAccess.Read);
                     BinaryReader br = new BinaryReader(fs);
-                    Byte[] data = br.ReadBytes((int)fs.Length);
-                    MemoryStream ms = new MemoryStream(data);
-                    PlayMusic(ms);
-                    cal.Parameters.AddWithValue("?", data);
-                    cal.Parameters.AddWithValue("?", int.Parse(str_id));
-                    cal.ExecuteNonQuery();
-                    br.Close();
-                    fs.Close();
-                    fs.Dispose();
-                    MyModule.con_close();
+                    try
+                    {
+                        Byte[] data = br.ReadBytes((int)fs.Length);
+                        MemoryStream ms = new MemoryStream(data);
+                        PlayMusic(ms);
+                        cal.Parameters.AddWithValue("?", data);
+                        cal.Parameters.AddWithValue("?", int.Parse(str_id));
+                        cal.ExecuteNonQuery();
+                    }
+                    finally
+                    {
+                        br.Close();
+                        fs.Close();
+                        fs.Dispose();
+                        MyModule.con_close();
+                    }
                     return true;
                 }
                 return false;
@@ -581,9 +593,8 @@ namespace MyProject
                     {
                         byte[] image = (byte[])dt.Rows[0]["照片"];
                         MemoryStream ms = new MemoryStream(image);
+                        // GDI+ reads the picture from ms for as long as the image lives, so ms stays open
                         control.BackgroundImage = Image.FromStream(ms);
-                        ms.Close();
-                        ms.Dispose();
                         return true;
                     }
                 }
@@ -618,11 +629,8 @@ namespace MyProject
                     {
                         byte[] image = (byte[])dt.Rows[0]["照片"];
                         MemoryStream ms = new MemoryStream(image);
-                        // The image is built from a stream that is then closed, so the returned
-                        // image must not need to read its source again.
+                        // GDI+ reads the picture from ms for as long as the image lives, so ms stays open
                         Image img = Image.FromStream(ms);
-                        ms.Close();
-                        ms.Dispose();
                         return img;
                     }
                 }
@@ -647,9 +655,15 @@ namespace MyProject
             OleDbCommand cal = new OleDbCommand(str, con);            
             cal.Parameters.AddWithValue("?", DBNull.Value);
             cal.Parameters.AddWithValue("?", int.Parse(str_id));
-            cal.ExecuteNonQuery();
-            con.Close();
-            con.Dispose();           
+            try
+            {
+                cal.ExecuteNonQuery();
+            }
+            finally
+            {
+                con.Close();
+                con.Dispose();           
+            }
             if (boolsetimage)
                 control.BackgroundImage = MyProject.Properties.Resources.nophoto;
             else
@@ -769,9 +783,8 @@ namespace MyProject
                         {
                             byte[] image = (byte[])dt.Rows[j]["照片"];
                             MemoryStream ms = new MemoryStream(image);
+                            // GDI+ reads the picture from ms for as long as the image lives, so ms stays open
                             Image img = Image.FromStream(ms);
-                            ms.Close();
-                            ms.Dispose();
                             if (j == 0)
                                 MyModule.Img_img = img;
                             if (j == 1)

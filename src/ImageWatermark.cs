@@ -24,9 +24,20 @@ namespace MyProject
     /// <returns>合成水印后的图像</returns>
     public static Image CreateWatermark(string fileName, string markStr, Font font, Color color, float opacity, ContentAlignment markAlign)
     {
-      // The Image loaded from the file is not disposed here, so the file stays open until that
-      // Image is collected.
-      return CreateWatermark(Image.FromFile(fileName), markStr, font, color, opacity, markAlign);
+      // The Image loaded from the file is disposed here, unless it is itself returned (empty
+      // text), so the file is not left open.
+      Image image = Image.FromFile(fileName);
+      Image result = null;
+      try
+      {
+        result = CreateWatermark(image, markStr, font, color, opacity, markAlign);
+        return result;
+      }
+      finally
+      {
+        if (result != image)
+          image.Dispose();
+      }
     }
     /// <summary>
     /// 创建文本水印图片
@@ -44,10 +55,11 @@ namespace MyProject
       // actual name of the parameter.
       if (image == null)
         throw new ArgumentNullException("iamge");
-      // A missing font falls back to a fixed 12-point bold font. Charset 134 is passed as the GDI
-      // charset byte.
+      // A missing font falls back to a fixed 12-point bold font, disposed after drawing. Charset
+      // 134 is passed as the GDI charset byte.
+      Font ownFont = null;
       if (font == null)
-        font = new Font("宋体", 12, FontStyle.Bold, GraphicsUnit.Point, 134); //不引用任何UI组件
+        font = ownFont = new Font("宋体", 12, FontStyle.Bold, GraphicsUnit.Point, 134); //不引用任何UI组件
 
       // Empty text returns the same instance that was passed in, not a copy. Callers cannot assume
       // they always get a new image back.
@@ -128,8 +140,11 @@ namespace MyProject
       }
       finally
       {
-        // Disposing in finally releases the GDI+ handle even when DrawString throws.
+        // Disposing in finally releases the GDI+ handles even when DrawString throws.
         g.Dispose();
+        strFmt.Dispose();
+        if (ownFont != null)
+          ownFont.Dispose();
       }
 
       return bmp;
@@ -144,9 +159,11 @@ namespace MyProject
     /// <returns>合成水印后的图像</returns>
     public static Image CreateWatermark(string fileName, string markFileName, Size markSize, float opacity, ContentAlignment markAlign)
     {
-      // Neither image loaded here is disposed, so both files stay open until those Image objects
-      // are collected.
-      return CreateWatermark(Image.FromFile(fileName), Image.FromFile(markFileName), markSize, opacity, markAlign);
+      // Both images loaded here are disposed once the watermark is drawn on a copy, so neither
+      // file stays open.
+      using (Image image = Image.FromFile(fileName))
+      using (Image markImage = Image.FromFile(markFileName))
+        return CreateWatermark(image, markImage, markSize, opacity, markAlign);
     }
     /// <summary>
     /// 创建图片水印图片

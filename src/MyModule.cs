@@ -294,6 +294,7 @@ namespace MyProject
                 odr.Read();
                 if (odr[0].ToString() == "")
                 {
+                    con_close();
                     return "00001";
                 }
                 else
@@ -339,7 +340,9 @@ namespace MyProject
             if (myReader.HasRows)
             {
                 myReader.Read();
-                return myReader[0].ToString();
+                string str = myReader[0].ToString();
+                con_close();
+                return str;
             }
             con_close();
             return "";
@@ -416,7 +419,7 @@ namespace MyProject
             {
                 cobox.Items.Clear();
                 OleDbDataReader odr = getcom(SQLstr);
-                if (odr.HasRows)
+                if (odr != null && odr.HasRows)//getcom已提示错误并返回null
                 {
                     while (odr.Read())
                     {
@@ -443,7 +446,7 @@ namespace MyProject
             {
                 cobox.Items.Clear();
                 OleDbDataReader odr = getcom(SQLstr);
-                if (odr.HasRows)
+                if (odr != null && odr.HasRows)//getcom已提示错误并返回null
                 {
                     while (odr.Read())
                     {
@@ -647,7 +650,8 @@ namespace MyProject
             {
                 string str = GetXmlInfo(xmlpath, "UpdateInfo", "UpdateTime", "Date");
                 string str2 = GetXmlInfo(xmlpath2, "UpdateInfo", "UpdateTime", "Date");
-                if (Convert.ToDateTime(str) > Convert.ToDateTime(str2))
+                //本地没有更新记录时按最早日期比较
+                if (Convert.ToDateTime(str) > (str2 == "" ? DateTime.MinValue : Convert.ToDateTime(str2)))
                 {
                     if(File.Exists(Application.StartupPath + "\\Update.exe")) 
                         System.Diagnostics.Process.Start(Application.StartupPath + "\\Update.exe", UpdateUrl);
@@ -664,13 +668,15 @@ namespace MyProject
         /// <returns></returns>
         public bool DownLoadFile(string url, string fileName)
         {
+            WebResponse myResponse = null;
+            Stream outstream = null;
             try
             {
                 HttpWebRequest myRequest = (HttpWebRequest)WebRequest.Create(url);
-                WebResponse myResponse = myRequest.GetResponse();
+                myResponse = myRequest.GetResponse();
                 Stream stream = myResponse.GetResponseStream();
                 byte[] btArray = new byte[1024];
-                Stream outstream = CreateFile(fileName);
+                outstream = CreateFile(fileName);
                 Stream instream = myResponse.GetResponseStream();
                 int contentSize;
                 do
@@ -693,6 +699,11 @@ namespace MyProject
             {
                 return false;
 
+            }
+            finally
+            {
+                if (outstream != null) outstream.Close();
+                if (myResponse != null) myResponse.Close();
             }
         }
 
@@ -763,13 +774,9 @@ namespace MyProject
             char[] myChar = str_handset.ToCharArray();
             for (int i = 0; i < myChar.Length; i++)
             {
-                if (myChar[i] >= 0x4e00 && myChar[i] <= 0x9fbb)
+                if (myChar[i] < 0x4e00 || myChar[i] > 0x9fbb)
                 {
                     return false;
-                }
-                else
-                {
-                    return true;
                 }
             }
             return true;

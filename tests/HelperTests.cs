@@ -63,6 +63,13 @@ namespace MyProject.Tests
         }
 
         [Fact]
+        public void PrintFormInfoPlacesItsNamePointerForThisProcess()
+        {
+            System.Type form = typeof(PrintDeviceStruct).GetNestedType("FormInfo1", System.Reflection.BindingFlags.NonPublic);
+            Assert.Equal(2 * IntPtr.Size, (int)System.Runtime.InteropServices.Marshal.OffsetOf(form, "Size"));
+        }
+
+        [Fact]
         public void ValidatorsAcceptAndRefuse()
         {
             Assert.True(MyModule.IsValidEmail("team.a@school.edu.cn"));
@@ -76,6 +83,8 @@ namespace MyProject.Tests
             Assert.False(MyModule.IsQQ("12345a"));
             Assert.True(MyModule.HasChinese("abc中"));
             Assert.False(MyModule.HasChinese("abc"));
+            Assert.True(My.IsChinese("答题器"));
+            Assert.False(My.IsChinese("答题a"));
         }
 
         [Fact]
@@ -129,6 +138,8 @@ namespace MyProject.Tests
             Assert.Equal("A", My.getcomdata("select 答案 from 题库")[0].ToString());
             Assert.Null(My.getcomdata("select 答案 from 题库 where 序号=99"));
             Assert.Equal("", My.getsqldata("select 答案 from 题库 where 序号=99"));
+            Assert.Equal("A", My.getsqldata("select 答案 from 题库 where 序号=7"));
+            Assert.Equal(System.Data.ConnectionState.Closed, MyModule.My_con.State);
             Assert.Equal(3, My.getDataSet("select * from 代表队信息", "队").Tables["队"].Rows.Count);
             Assert.Equal("2号代表队", My.getDataRow("select * from 代表队信息 where id=2", "队")["名称"]);
         }
@@ -170,6 +181,10 @@ namespace MyProject.Tests
                 // the local date is newer: nothing is started and the downloaded copy is removed
                 My.BoolUpdata();
                 Assert.Equal(new[] { "/update/updateconfig.xml", "/update/updateconfig.xml" }, asked);
+                Assert.False(File.Exists("temp_config.xml"));
+                // no local update record: compared as the earliest date, and nothing to start
+                File.Delete("updateconfig.xml");
+                My.BoolUpdata();
                 Assert.False(File.Exists("temp_config.xml"));
             }
             finally
