@@ -68,7 +68,7 @@ namespace MyProject
                 {
                     control.Font = fontDlg.Font;
                     FontConverter fcon = new FontConverter();
-                    write.Writue(str1, str2, fcon.ConvertToInvariantString(fontDlg.Font));
+                    write.WriteValue(str1, str2, fcon.ConvertToInvariantString(fontDlg.Font));
                     fontDlg.Dispose();
                     return true;
                 }
@@ -141,7 +141,7 @@ namespace MyProject
         public static void WriteIni(string str1, string str2, string str3)
         {
             Ini write = new Ini(Application.StartupPath + "/config.ini");
-            write.Writue(str1, str2, str3);
+            write.WriteValue(str1, str2, str3);
         }
         /// <summary>
         /// 读取配置文件

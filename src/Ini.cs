@@ -75,7 +75,7 @@ namespace MyControl
         /// <summary>
         /// 写入值，节或键不存在时添加
         /// </summary>
-        public void Writue(string section, string key, string value)
+        public void WriteValue(string section, string key, string value)
         {
             List<string> lines = ReadLines();
             int end;
