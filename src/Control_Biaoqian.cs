@@ -8,7 +8,6 @@ namespace MyProject
     using System.Drawing;
     using System.IO;
     using System.Resources;
-    using System.Threading;
     using System.Windows.Forms;
 
     public class Control_Biaoqian : UserControl
@@ -580,37 +579,7 @@ namespace MyProject
             }
         }
 
-        private BtnClickHandle btnClicked;
-        public event BtnClickHandle UserControlBtnClicked
-        {
-            add
-            {
-                BtnClickHandle btnClickHandle;
-                BtnClickHandle btnClickHandle2 = this.btnClicked;
-                do
-                {
-                    btnClickHandle = btnClickHandle2;
-                    BtnClickHandle value2 = (BtnClickHandle)Delegate.Combine(btnClickHandle, value);
-                    // Lock-free subscribe: if another thread changed btnClicked between the read
-                    // and the exchange, the loop retries with the new value.
-                    btnClickHandle2 = Interlocked.CompareExchange<BtnClickHandle>(ref this.btnClicked, value2, btnClickHandle);
-                }
-                while (btnClickHandle2 != btnClickHandle);
-            }
-            remove
-            {
-                BtnClickHandle btnClickHandle;
-                BtnClickHandle btnClickHandle2 = this.btnClicked;
-                do
-                {
-                    btnClickHandle = btnClickHandle2;
-                    BtnClickHandle value2 = (BtnClickHandle)Delegate.Remove(btnClickHandle, value);
-                    // Lock-free unsubscribe, with the same retry rule as add.
-                    btnClickHandle2 = Interlocked.CompareExchange<BtnClickHandle>(ref this.btnClicked, value2, btnClickHandle);
-                }
-                while (btnClickHandle2 != btnClickHandle);
-            }
-        }
+        public event BtnClickHandle UserControlBtnClicked;
         public delegate void BtnClickHandle(object sender, EventArgs e);
 
         /// <summary>
@@ -626,9 +595,9 @@ namespace MyProject
         public void Control_Biaoqian_Click(object sender, EventArgs e)
         {
             // Subscribers always receive a new empty EventArgs, not the original one.
-            if (this.btnClicked != null)
+            if (this.UserControlBtnClicked != null)
             {
-                this.btnClicked(sender, new EventArgs());
+                this.UserControlBtnClicked(sender, new EventArgs());
             }
         }
 

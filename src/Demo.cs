@@ -18,37 +18,7 @@ namespace MyProject
         public string defaltstr { get; set; }
         public string id_backimg { get; set; }
         public delegate void BtnClickHandle(object sender, EventArgs e);
-        private BtnClickHandle t;
-        public event BtnClickHandle UserControlBtnClicked
-        {
-            add
-            {
-                BtnClickHandle R;
-                BtnClickHandle R1;
-                R = t;
-                do
-                {
-                    R1 = R;
-                    BtnClickHandle R2 = (BtnClickHandle)Delegate.Combine(R1, value);
-                    // Lock-free add: if another thread changed t after it was read,
-                    // CompareExchange returns the newer value and the loop retries against it.
-                    R = System.Threading.Interlocked.CompareExchange<BtnClickHandle>(ref t, R2, R1);
-                } while (R != R1);
-            }
-            remove
-            {
-                BtnClickHandle R;
-                BtnClickHandle R1;
-                R = t;
-                do
-                {
-                    R1 = R;
-                    BtnClickHandle R2 = (BtnClickHandle)Delegate.Remove(R1, value);
-                    // Same retry loop as add, so concurrent removals are not lost.
-                    R = System.Threading.Interlocked.CompareExchange<BtnClickHandle>(ref t, R2, R1);
-                } while (R != R1);
-            }
-        }
+        public event BtnClickHandle UserControlBtnClicked;
 
         public Demo()
         {
@@ -152,10 +122,10 @@ namespace MyProject
 
         public void Control_Biaoqian_Click(object sender, EventArgs e)
         {
-            if (t != null)
+            if (UserControlBtnClicked != null)
             {
                 // Forwards the original sender, not this control.
-                t(sender, new EventArgs());
+                UserControlBtnClicked(sender, new EventArgs());
             }
         }
 

@@ -22,7 +22,6 @@ namespace MyProject
 		private MyModule MyMc = new MyModule();
 		public int biaoshi;
 		private string str;
-		private TitleManage.BtnClickHandle l;
 		private int pageSize;
 		private int nMax;
 		private int pageCount;
@@ -101,42 +100,12 @@ namespace MyProject
 				}
 			}
 		}
-		/// <summary>
-		/// Adds and removes handlers through a compare-and-swap loop. A concurrent change to l
-		/// makes the exchange fail, and the combine or remove is then retried on the new value.
-		/// </summary>
-		public event TitleManage.BtnClickHandle UserControlBtnClicked
-		{
-			add
-			{
-				TitleManage.BtnClickHandle btnClickHandle = this.l;
-				TitleManage.BtnClickHandle btnClickHandle2;
-				do
-				{
-					btnClickHandle2 = btnClickHandle;
-					TitleManage.BtnClickHandle value2 = (TitleManage.BtnClickHandle)System.Delegate.Combine(btnClickHandle2, value);
-					btnClickHandle = System.Threading.Interlocked.CompareExchange<TitleManage.BtnClickHandle>(ref this.l, value2, btnClickHandle2);
-				}
-				while (btnClickHandle != btnClickHandle2);
-			}
-			remove
-			{
-				TitleManage.BtnClickHandle btnClickHandle = this.l;
-				TitleManage.BtnClickHandle btnClickHandle2;
-				do
-				{
-					btnClickHandle2 = btnClickHandle;
-					TitleManage.BtnClickHandle value2 = (TitleManage.BtnClickHandle)System.Delegate.Remove(btnClickHandle2, value);
-					btnClickHandle = System.Threading.Interlocked.CompareExchange<TitleManage.BtnClickHandle>(ref this.l, value2, btnClickHandle2);
-				}
-				while (btnClickHandle != btnClickHandle2);
-			}
-		}
+		public event TitleManage.BtnClickHandle UserControlBtnClicked;
 		private void btn_edit_Click(object sender, EventArgs e)
 		{
-			if (this.l != null)
+			if (this.UserControlBtnClicked != null)
 			{
-				this.l(sender, new EventArgs());
+				this.UserControlBtnClicked(sender, new EventArgs());
 			}
 		}
 		public void InitDataGrid()
