@@ -22,8 +22,7 @@ namespace MyProject
             {
                 throw new ArgumentNullException();
             }
-            // The whole conversion is left to JsonHelper; this class only adds the null check and
-            // the generic cast.
+            // The whole conversion is left to JsonHelper; this class only adds the null check.
             return JsonHelper.ObjectToJson(ob);
         }
         /// <summary>
@@ -31,9 +30,7 @@ namespace MyProject
         /// </summary> 
         public static T ScriptDeserialize<T>(string strJson)
         {
-            // The result of JsonHelper.JsonToObject is cast to T, so a value of another type
-            // surfaces here as an InvalidCastException.
-            return ((T)JsonHelper.JsonToObject<T>(strJson));
+            return JsonHelper.JsonToObject<T>(strJson);
         }
     }
     /// <summary>

@@ -716,50 +716,50 @@ namespace MyProject
                 }
                 // Missing keys fall back to the current bounds, so a label with no saved layout
                 // keeps its designer position and size.
-                int num = Class_Function.ReadIniInt(str1, "left", str2, base.Left);
-                int num2 = Class_Function.ReadIniInt(str1, "top", str2, base.Top);
-                int num3 = Class_Function.ReadIniInt(str1, "width", str2, base.Width);
-                int num4 = Class_Function.ReadIniInt(str1, "height", str2, base.Height);
+                int left = Class_Function.ReadIniInt(str1, "left", str2, base.Left);
+                int top = Class_Function.ReadIniInt(str1, "top", str2, base.Top);
+                int width = Class_Function.ReadIniInt(str1, "width", str2, base.Width);
+                int height = Class_Function.ReadIniInt(str1, "height", str2, base.Height);
                 // The screen size comes from the "分辨率" section and defaults to 1366 x 768 when
                 // absent.
-                int num5 = Class_Function.ReadIniInt("分辨率", "x", "1366");
-                int num6 = Class_Function.ReadIniInt("分辨率", "y", "768");
+                int int_x = Class_Function.ReadIniInt("分辨率", "x", "1366");
+                int int_y = Class_Function.ReadIniInt("分辨率", "y", "768");
                 // Width and height are clamped before the left/top correction below, because that
                 // correction subtracts the already clamped size. For example, a saved width of
                 // 1400 on a 1366 screen becomes Convert.ToInt32(1024.5) = 1024, since Convert
                 // rounds halves to even.
-                if (num3 >= num5)
+                if (width >= int_x)
                 {
-                    num3 = Convert.ToInt32((double)num5 * 0.75);
+                    width = Convert.ToInt32(int_x * 0.75);
                 }
-                if (num4 >= num6)
+                if (height >= int_y)
                 {
-                    num4 = Convert.ToInt32((double)num6 * 0.75);
+                    height = Convert.ToInt32(int_y * 0.75);
                 }
                 // Only a left edge strictly past the screen is pulled back. A left of 1500 with
                 // width 400 on a 1366 screen becomes 966, while a left equal to 1366 stays where
                 // it is.
-                if (num > num5)
+                if (left > int_x)
                 {
-                    num = num5 - num3;
+                    left = int_x - width;
                 }
-                // This runs after the pull-back because num5 - num3 can go negative when the saved
+                // This runs after the pull-back because int_x - width can go negative when the saved
                 // width was already under the screen width.
-                if (num < 0)
+                if (left < 0)
                 {
-                    num = 0;
+                    left = 0;
                 }
-                if (num2 > num6)
+                if (top > int_y)
                 {
-                    num2 = num6 - num4;
+                    top = int_y - height;
                 }
-                if (num2 < 0)
+                if (top < 0)
                 {
-                    num2 = 0;
+                    top = 0;
                 }
                 // SetBounds applies position and size in one call, so the control never shows at a
                 // mixed old/new geometry.
-                base.SetBounds(num, num2, num3, num4);
+                base.SetBounds(left, top, width, height);
                 this.lab.ForeColor = Class_Function.ReadIniColor(str1, "颜色", str2, this.ForeColor);
                 this.lab.Font = Class_Function.ReadIniFont(str1, "字体", str2, this.Font);
                 this.lab.TextAlign = Class_Function.ReadIniTextAlign(str1, "对齐方式", str2, this.lab.TextAlign);

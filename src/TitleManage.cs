@@ -86,10 +86,8 @@ namespace MyProject
 		}
 		private void ch_OnCheckBoxClicked(object sender, datagridviewCheckboxHeaderEventArgs e)
 		{
-			int num;
 			foreach (DataGridViewRow dataGridViewRow in this.dataGridView2.Rows)
 			{
-				int.TryParse(dataGridViewRow.Cells["ID"].ToString(), out num);
 				if (e.CheckedState)
 				{
 					dataGridViewRow.Cells[0].Value = true;
@@ -173,8 +171,8 @@ namespace MyProject
 		/// </summary>
 		private void LoadData()
 		{
-			int num = 0;
-			int num2 = 0;
+			int start = 0;
+			int end = 0;
 			this.dtTemp = this.dt.Clone();
 			// The page copy holds 是否选择 as a boolean, so the check box column shows it checked.
 			this.dtTemp.Columns["是否选择"].DataType = typeof(bool);
@@ -182,13 +180,13 @@ namespace MyProject
 			// reads past the end of dt.
 			if (this.pageCurrent == this.pageCount)
 			{
-				num2 = this.nMax;
+				end = this.nMax;
 			}
 			else
 			{
-				num2 = this.pageSize * this.pageCurrent;
+				end = this.pageSize * this.pageCurrent;
 			}
-			num = this.nCurrent;
+			start = this.nCurrent;
 			this.lblPageCount.Text = this.pageCount.ToString();
 			this.txtCurrentPage.Text = System.Convert.ToString(this.pageCurrent);
 			// With no rows, pageCount is 0 and the grid is bound to the empty clone of dt.
@@ -198,7 +196,7 @@ namespace MyProject
 				this.empty();
 				return;
 			}
-			for (int i = num; i < num2; i++)
+			for (int i = start; i < end; i++)
 			{
 				// nCurrent advances with each imported row, so after the loop it points at the
 				// first row of the next page.
@@ -597,8 +595,8 @@ namespace MyProject
 			this.InitDataGrid();
 			// Doubling single quotes keeps the text a string literal inside the DataTable.Select
 			// filter.
-			DataRow[] array = this.dt.Select("题目 like '%" + text.Replace("'", "''") + "%'");
-			if (array.Length <= 0)
+			DataRow[] rows = this.dt.Select("题目 like '%" + text.Replace("'", "''") + "%'");
+			if (rows.Length <= 0)
 			{
 				Frm_msg.show("提示", "没有查到有关这个题目的任何信息!", 1);
 				return;
@@ -606,10 +604,8 @@ namespace MyProject
 			// dt is replaced by the matches only, so paging and export then work on the filtered
 			// set until 显示全部 reloads everything.
 			this.dt = this.dt.Clone();
-			DataRow[] array2 = array;
-			for (int i = 0; i < array2.Length; i++)
+			foreach (DataRow dataRow in rows)
 			{
-				DataRow dataRow = array2[i];
 				this.dt.ImportRow(dataRow);
 			}
 			this.InitData();
@@ -659,15 +655,14 @@ namespace MyProject
 			List<int> list = new List<int>();
 			foreach (DataGridViewRow dataGridViewRow in this.dataGridView2.Rows)
 			{
-				string text = dataGridViewRow.Cells["ID"].Value.ToString();
-				int item;
-				int.TryParse(text, out item);
-				bool item2;
+				int id;
+				int.TryParse(dataGridViewRow.Cells["ID"].Value.ToString(), out id);
+				bool selected;
 				// Only rows whose checkbox holds a true value are gathered. An empty list opens no
 				// batch form.
-				if (bool.TryParse(dataGridViewRow.Cells[0].Value.ToString(), out item2) && item2)
+				if (bool.TryParse(dataGridViewRow.Cells[0].Value.ToString(), out selected) && selected)
 				{
-					list.Add(item);
+					list.Add(id);
 				}
 			}
 			if (list.Count <= 0)
