@@ -314,7 +314,7 @@ namespace MyProject
         //
         // 摘要:
         //     标签的左对齐事件
-        private void 左对方ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 左对齐ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.lab.TextAlign = ContentAlignment.MiddleLeft;
             // The saved alignment code is the vertical position followed by the horizontal one,
@@ -343,7 +343,7 @@ namespace MyProject
         //
         // 摘要:
         //     标签的垂直居上水平居左
-        private void 垂直居左水平居左ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 垂直居上水平居左ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.lab.TextAlign = ContentAlignment.TopLeft;
             Class_Function.WriteIni(this.str, "对齐方式", "上左");
@@ -352,7 +352,7 @@ namespace MyProject
         //
         // 摘要:
         //     标签的垂直居上水平居中
-        private void 直居左水平居右ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 垂直居上水平居中ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.lab.TextAlign = ContentAlignment.TopCenter;
             Class_Function.WriteIni(this.str, "对齐方式", "上中");
@@ -361,7 +361,7 @@ namespace MyProject
         //
         // 摘要:
         //     标签的垂直居上水平居右
-        private void 直居左水平居左ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 垂直居上水平居右ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.lab.TextAlign = ContentAlignment.TopRight;
             Class_Function.WriteIni(this.str, "对齐方式", "上右");
@@ -370,7 +370,7 @@ namespace MyProject
         //
         // 摘要:
         //     标签的垂直居下水平居左
-        private void 垂直居右水平居左ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 垂直居下水平居左ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.lab.TextAlign = ContentAlignment.BottomLeft;
             Class_Function.WriteIni(this.str, "对齐方式", "下左");
@@ -379,7 +379,7 @@ namespace MyProject
         //
         // 摘要:
         //     标签的垂直居下水平居中
-        private void 垂直居右水平居中ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 垂直居下水平居中ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.lab.TextAlign = ContentAlignment.BottomCenter;
             Class_Function.WriteIni(this.str, "对齐方式", "下中");
@@ -388,7 +388,7 @@ namespace MyProject
         //
         // 摘要:
         //     标签的垂直居下水平居右
-        private void 垂直居右水平居右ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 垂直居下水平居右ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.lab.TextAlign = ContentAlignment.BottomRight;
             Class_Function.WriteIni(this.str, "对齐方式", "下右");
@@ -799,17 +799,17 @@ namespace MyProject
             this.设置字体ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.设置颜色ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.对齐ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.左对方ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.左对齐ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.居中ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.右对齐ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.垂直居左水平居左ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.直居左水平居右ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.直居左水平居左ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.垂直居上水平居左ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.垂直居上水平居中ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.垂直居上水平居右ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.垂直居右水平居左ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.垂直居右水平居中ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.垂直居右水平居右ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.垂直居下水平居左ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.垂直居下水平居中ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.垂直居下水平居右ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contextMenuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -905,29 +905,29 @@ namespace MyProject
             // 对齐ToolStripMenuItem
             // 
             this.对齐ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.左对方ToolStripMenuItem,
+            this.左对齐ToolStripMenuItem,
             this.居中ToolStripMenuItem,
             this.右对齐ToolStripMenuItem,
             this.toolStripSeparator1,
-            this.垂直居左水平居左ToolStripMenuItem,
-            this.直居左水平居右ToolStripMenuItem,
-            this.直居左水平居左ToolStripMenuItem,
+            this.垂直居上水平居左ToolStripMenuItem,
+            this.垂直居上水平居中ToolStripMenuItem,
+            this.垂直居上水平居右ToolStripMenuItem,
             this.toolStripSeparator2,
-            this.垂直居右水平居左ToolStripMenuItem,
-            this.垂直居右水平居中ToolStripMenuItem,
-            this.垂直居右水平居右ToolStripMenuItem});
+            this.垂直居下水平居左ToolStripMenuItem,
+            this.垂直居下水平居中ToolStripMenuItem,
+            this.垂直居下水平居右ToolStripMenuItem});
             this.对齐ToolStripMenuItem.Image = global::MyProject.Properties.Resources.对齐方式;
             this.对齐ToolStripMenuItem.Name = "对齐ToolStripMenuItem";
             this.对齐ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.对齐ToolStripMenuItem.Text = "设置对齐方式";
             // 
-            // 左对方ToolStripMenuItem
+            // 左对齐ToolStripMenuItem
             // 
-            this.左对方ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本__7_;
-            this.左对方ToolStripMenuItem.Name = "左对方ToolStripMenuItem";
-            this.左对方ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
-            this.左对方ToolStripMenuItem.Text = "垂直居中水平居左";
-            this.左对方ToolStripMenuItem.Click += new System.EventHandler(this.左对方ToolStripMenuItem_Click);
+            this.左对齐ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本__7_;
+            this.左对齐ToolStripMenuItem.Name = "左对齐ToolStripMenuItem";
+            this.左对齐ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.左对齐ToolStripMenuItem.Text = "垂直居中水平居左";
+            this.左对齐ToolStripMenuItem.Click += new System.EventHandler(this.左对齐ToolStripMenuItem_Click);
             // 
             // 居中ToolStripMenuItem
             // 
@@ -950,58 +950,58 @@ namespace MyProject
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             this.toolStripSeparator1.Size = new System.Drawing.Size(169, 6);
             // 
-            // 垂直居左水平居左ToolStripMenuItem
+            // 垂直居上水平居左ToolStripMenuItem
             // 
-            this.垂直居左水平居左ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格;
-            this.垂直居左水平居左ToolStripMenuItem.Name = "垂直居左水平居左ToolStripMenuItem";
-            this.垂直居左水平居左ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
-            this.垂直居左水平居左ToolStripMenuItem.Text = "垂直居上水平居左";
-            this.垂直居左水平居左ToolStripMenuItem.Click += new System.EventHandler(this.垂直居左水平居左ToolStripMenuItem_Click);
+            this.垂直居上水平居左ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格;
+            this.垂直居上水平居左ToolStripMenuItem.Name = "垂直居上水平居左ToolStripMenuItem";
+            this.垂直居上水平居左ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.垂直居上水平居左ToolStripMenuItem.Text = "垂直居上水平居左";
+            this.垂直居上水平居左ToolStripMenuItem.Click += new System.EventHandler(this.垂直居上水平居左ToolStripMenuItem_Click);
             // 
-            // 直居左水平居右ToolStripMenuItem
+            // 垂直居上水平居中ToolStripMenuItem
             // 
-            this.直居左水平居右ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本;
-            this.直居左水平居右ToolStripMenuItem.Name = "直居左水平居右ToolStripMenuItem";
-            this.直居左水平居右ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
-            this.直居左水平居右ToolStripMenuItem.Text = "垂直居上水平居中";
-            this.直居左水平居右ToolStripMenuItem.Click += new System.EventHandler(this.直居左水平居右ToolStripMenuItem_Click);
+            this.垂直居上水平居中ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本;
+            this.垂直居上水平居中ToolStripMenuItem.Name = "垂直居上水平居中ToolStripMenuItem";
+            this.垂直居上水平居中ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.垂直居上水平居中ToolStripMenuItem.Text = "垂直居上水平居中";
+            this.垂直居上水平居中ToolStripMenuItem.Click += new System.EventHandler(this.垂直居上水平居中ToolStripMenuItem_Click);
             // 
-            // 直居左水平居左ToolStripMenuItem
+            // 垂直居上水平居右ToolStripMenuItem
             // 
-            this.直居左水平居左ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本__8_;
-            this.直居左水平居左ToolStripMenuItem.Name = "直居左水平居左ToolStripMenuItem";
-            this.直居左水平居左ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
-            this.直居左水平居左ToolStripMenuItem.Text = "垂直居上水平居右";
-            this.直居左水平居左ToolStripMenuItem.Click += new System.EventHandler(this.直居左水平居左ToolStripMenuItem_Click);
+            this.垂直居上水平居右ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本__8_;
+            this.垂直居上水平居右ToolStripMenuItem.Name = "垂直居上水平居右ToolStripMenuItem";
+            this.垂直居上水平居右ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.垂直居上水平居右ToolStripMenuItem.Text = "垂直居上水平居右";
+            this.垂直居上水平居右ToolStripMenuItem.Click += new System.EventHandler(this.垂直居上水平居右ToolStripMenuItem_Click);
             // 
             // toolStripSeparator2
             // 
             this.toolStripSeparator2.Name = "toolStripSeparator2";
             this.toolStripSeparator2.Size = new System.Drawing.Size(169, 6);
             // 
-            // 垂直居右水平居左ToolStripMenuItem
+            // 垂直居下水平居左ToolStripMenuItem
             // 
-            this.垂直居右水平居左ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本__4_;
-            this.垂直居右水平居左ToolStripMenuItem.Name = "垂直居右水平居左ToolStripMenuItem";
-            this.垂直居右水平居左ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
-            this.垂直居右水平居左ToolStripMenuItem.Text = "垂直居下水平居左";
-            this.垂直居右水平居左ToolStripMenuItem.Click += new System.EventHandler(this.垂直居右水平居左ToolStripMenuItem_Click);
+            this.垂直居下水平居左ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本__4_;
+            this.垂直居下水平居左ToolStripMenuItem.Name = "垂直居下水平居左ToolStripMenuItem";
+            this.垂直居下水平居左ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.垂直居下水平居左ToolStripMenuItem.Text = "垂直居下水平居左";
+            this.垂直居下水平居左ToolStripMenuItem.Click += new System.EventHandler(this.垂直居下水平居左ToolStripMenuItem_Click);
             // 
-            // 垂直居右水平居中ToolStripMenuItem
+            // 垂直居下水平居中ToolStripMenuItem
             // 
-            this.垂直居右水平居中ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本__3_;
-            this.垂直居右水平居中ToolStripMenuItem.Name = "垂直居右水平居中ToolStripMenuItem";
-            this.垂直居右水平居中ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
-            this.垂直居右水平居中ToolStripMenuItem.Text = "垂直居下水平居中";
-            this.垂直居右水平居中ToolStripMenuItem.Click += new System.EventHandler(this.垂直居右水平居中ToolStripMenuItem_Click);
+            this.垂直居下水平居中ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本__3_;
+            this.垂直居下水平居中ToolStripMenuItem.Name = "垂直居下水平居中ToolStripMenuItem";
+            this.垂直居下水平居中ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.垂直居下水平居中ToolStripMenuItem.Text = "垂直居下水平居中";
+            this.垂直居下水平居中ToolStripMenuItem.Click += new System.EventHandler(this.垂直居下水平居中ToolStripMenuItem_Click);
             // 
-            // 垂直居右水平居右ToolStripMenuItem
+            // 垂直居下水平居右ToolStripMenuItem
             // 
-            this.垂直居右水平居右ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本__2_;
-            this.垂直居右水平居右ToolStripMenuItem.Name = "垂直居右水平居右ToolStripMenuItem";
-            this.垂直居右水平居右ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
-            this.垂直居右水平居右ToolStripMenuItem.Text = "垂直居下水平居右";
-            this.垂直居右水平居右ToolStripMenuItem.Click += new System.EventHandler(this.垂直居右水平居右ToolStripMenuItem_Click);
+            this.垂直居下水平居右ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本__2_;
+            this.垂直居下水平居右ToolStripMenuItem.Name = "垂直居下水平居右ToolStripMenuItem";
+            this.垂直居下水平居右ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.垂直居下水平居右ToolStripMenuItem.Text = "垂直居下水平居右";
+            this.垂直居下水平居右ToolStripMenuItem.Click += new System.EventHandler(this.垂直居下水平居右ToolStripMenuItem_Click);
             // 
             // Control_Biaoqian
             // 
@@ -1030,17 +1030,17 @@ namespace MyProject
         private ToolStripMenuItem 设置背景图片ToolStripMenuItem;
         public Label lab;
         private ToolStripMenuItem 对齐ToolStripMenuItem;
-        private ToolStripMenuItem 左对方ToolStripMenuItem;
+        private ToolStripMenuItem 左对齐ToolStripMenuItem;
         private ToolStripMenuItem 居中ToolStripMenuItem;
         private ToolStripMenuItem 右对齐ToolStripMenuItem;
         private ToolStripSeparator toolStripSeparator1;
-        private ToolStripMenuItem 垂直居左水平居左ToolStripMenuItem;
-        private ToolStripMenuItem 直居左水平居右ToolStripMenuItem;
-        private ToolStripMenuItem 直居左水平居左ToolStripMenuItem;
+        private ToolStripMenuItem 垂直居上水平居左ToolStripMenuItem;
+        private ToolStripMenuItem 垂直居上水平居中ToolStripMenuItem;
+        private ToolStripMenuItem 垂直居上水平居右ToolStripMenuItem;
         private ToolStripSeparator toolStripSeparator2;
-        private ToolStripMenuItem 垂直居右水平居左ToolStripMenuItem;
-        private ToolStripMenuItem 垂直居右水平居中ToolStripMenuItem;
-        private ToolStripMenuItem 垂直居右水平居右ToolStripMenuItem;
+        private ToolStripMenuItem 垂直居下水平居左ToolStripMenuItem;
+        private ToolStripMenuItem 垂直居下水平居中ToolStripMenuItem;
+        private ToolStripMenuItem 垂直居下水平居右ToolStripMenuItem;
         private ToolStripMenuItem 设置背景颜色ToolStripMenuItem;
         private ToolStripSeparator toolStripSeparator3;
         private ToolStripMenuItem 设置背景透明ToolStripMenuItem;

@@ -36,17 +36,17 @@ namespace MyProject
             this.设置字体ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.设置颜色ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.对齐ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.左对方ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.左对齐ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.居中ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.右对齐ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.垂直居左水平居左ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.直居左水平居右ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.直居左水平居左ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.垂直居上水平居左ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.垂直居上水平居中ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.垂直居上水平居右ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.垂直居右水平居左ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.垂直居右水平居中ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.垂直居右水平居右ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.垂直居下水平居左ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.垂直居下水平居中ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.垂直居下水平居右ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.usb = new UsbLibrary.UsbHidPort(this.components);
             this.panel3 = new System.Windows.Forms.Panel();
             this.bar = new System.Windows.Forms.ProgressBar();
@@ -239,28 +239,28 @@ namespace MyProject
             // 对齐ToolStripMenuItem
             // 
             this.对齐ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.左对方ToolStripMenuItem,
+            this.左对齐ToolStripMenuItem,
             this.居中ToolStripMenuItem,
             this.右对齐ToolStripMenuItem,
             this.toolStripSeparator1,
-            this.垂直居左水平居左ToolStripMenuItem,
-            this.直居左水平居右ToolStripMenuItem,
-            this.直居左水平居左ToolStripMenuItem,
+            this.垂直居上水平居左ToolStripMenuItem,
+            this.垂直居上水平居中ToolStripMenuItem,
+            this.垂直居上水平居右ToolStripMenuItem,
             this.toolStripSeparator2,
-            this.垂直居右水平居左ToolStripMenuItem,
-            this.垂直居右水平居中ToolStripMenuItem,
-            this.垂直居右水平居右ToolStripMenuItem});
+            this.垂直居下水平居左ToolStripMenuItem,
+            this.垂直居下水平居中ToolStripMenuItem,
+            this.垂直居下水平居右ToolStripMenuItem});
             this.对齐ToolStripMenuItem.Image = global::MyProject.Properties.Resources.对齐方式;
             this.对齐ToolStripMenuItem.Name = "对齐ToolStripMenuItem";
             this.对齐ToolStripMenuItem.Size = new System.Drawing.Size(148, 22);
             this.对齐ToolStripMenuItem.Text = "设置对齐方式";
             // 
-            // 左对方ToolStripMenuItem
+            // 左对齐ToolStripMenuItem
             // 
-            this.左对方ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本__7_;
-            this.左对方ToolStripMenuItem.Name = "左对方ToolStripMenuItem";
-            this.左对方ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
-            this.左对方ToolStripMenuItem.Text = "垂直居中水平居左";
+            this.左对齐ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本__7_;
+            this.左对齐ToolStripMenuItem.Name = "左对齐ToolStripMenuItem";
+            this.左对齐ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.左对齐ToolStripMenuItem.Text = "垂直居中水平居左";
             // 
             // 居中ToolStripMenuItem
             // 
@@ -281,52 +281,52 @@ namespace MyProject
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             this.toolStripSeparator1.Size = new System.Drawing.Size(169, 6);
             // 
-            // 垂直居左水平居左ToolStripMenuItem
+            // 垂直居上水平居左ToolStripMenuItem
             // 
-            this.垂直居左水平居左ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格;
-            this.垂直居左水平居左ToolStripMenuItem.Name = "垂直居左水平居左ToolStripMenuItem";
-            this.垂直居左水平居左ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
-            this.垂直居左水平居左ToolStripMenuItem.Text = "垂直居上水平居左";
+            this.垂直居上水平居左ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格;
+            this.垂直居上水平居左ToolStripMenuItem.Name = "垂直居上水平居左ToolStripMenuItem";
+            this.垂直居上水平居左ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.垂直居上水平居左ToolStripMenuItem.Text = "垂直居上水平居左";
             // 
-            // 直居左水平居右ToolStripMenuItem
+            // 垂直居上水平居中ToolStripMenuItem
             // 
-            this.直居左水平居右ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本;
-            this.直居左水平居右ToolStripMenuItem.Name = "直居左水平居右ToolStripMenuItem";
-            this.直居左水平居右ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
-            this.直居左水平居右ToolStripMenuItem.Text = "垂直居上水平居中";
+            this.垂直居上水平居中ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本;
+            this.垂直居上水平居中ToolStripMenuItem.Name = "垂直居上水平居中ToolStripMenuItem";
+            this.垂直居上水平居中ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.垂直居上水平居中ToolStripMenuItem.Text = "垂直居上水平居中";
             // 
-            // 直居左水平居左ToolStripMenuItem
+            // 垂直居上水平居右ToolStripMenuItem
             // 
-            this.直居左水平居左ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本__8_;
-            this.直居左水平居左ToolStripMenuItem.Name = "直居左水平居左ToolStripMenuItem";
-            this.直居左水平居左ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
-            this.直居左水平居左ToolStripMenuItem.Text = "垂直居上水平居右";
+            this.垂直居上水平居右ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本__8_;
+            this.垂直居上水平居右ToolStripMenuItem.Name = "垂直居上水平居右ToolStripMenuItem";
+            this.垂直居上水平居右ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.垂直居上水平居右ToolStripMenuItem.Text = "垂直居上水平居右";
             // 
             // toolStripSeparator2
             // 
             this.toolStripSeparator2.Name = "toolStripSeparator2";
             this.toolStripSeparator2.Size = new System.Drawing.Size(169, 6);
             // 
-            // 垂直居右水平居左ToolStripMenuItem
+            // 垂直居下水平居左ToolStripMenuItem
             // 
-            this.垂直居右水平居左ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本__4_;
-            this.垂直居右水平居左ToolStripMenuItem.Name = "垂直居右水平居左ToolStripMenuItem";
-            this.垂直居右水平居左ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
-            this.垂直居右水平居左ToolStripMenuItem.Text = "垂直居下水平居左";
+            this.垂直居下水平居左ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本__4_;
+            this.垂直居下水平居左ToolStripMenuItem.Name = "垂直居下水平居左ToolStripMenuItem";
+            this.垂直居下水平居左ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.垂直居下水平居左ToolStripMenuItem.Text = "垂直居下水平居左";
             // 
-            // 垂直居右水平居中ToolStripMenuItem
+            // 垂直居下水平居中ToolStripMenuItem
             // 
-            this.垂直居右水平居中ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本__3_;
-            this.垂直居右水平居中ToolStripMenuItem.Name = "垂直居右水平居中ToolStripMenuItem";
-            this.垂直居右水平居中ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
-            this.垂直居右水平居中ToolStripMenuItem.Text = "垂直居下水平居中";
+            this.垂直居下水平居中ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本__3_;
+            this.垂直居下水平居中ToolStripMenuItem.Name = "垂直居下水平居中ToolStripMenuItem";
+            this.垂直居下水平居中ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.垂直居下水平居中ToolStripMenuItem.Text = "垂直居下水平居中";
             // 
-            // 垂直居右水平居右ToolStripMenuItem
+            // 垂直居下水平居右ToolStripMenuItem
             // 
-            this.垂直居右水平居右ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本__2_;
-            this.垂直居右水平居右ToolStripMenuItem.Name = "垂直居右水平居右ToolStripMenuItem";
-            this.垂直居右水平居右ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
-            this.垂直居右水平居右ToolStripMenuItem.Text = "垂直居下水平居右";
+            this.垂直居下水平居右ToolStripMenuItem.Image = global::MyProject.Properties.Resources.应用9宫格___副本__2_;
+            this.垂直居下水平居右ToolStripMenuItem.Name = "垂直居下水平居右ToolStripMenuItem";
+            this.垂直居下水平居右ToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.垂直居下水平居右ToolStripMenuItem.Text = "垂直居下水平居右";
             // 
             // usb
             // 
@@ -399,17 +399,17 @@ namespace MyProject
         private System.Windows.Forms.ToolStripMenuItem 设置字体ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 设置颜色ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 对齐ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 左对方ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 左对齐ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 居中ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 右对齐ToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private System.Windows.Forms.ToolStripMenuItem 垂直居左水平居左ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 直居左水平居右ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 直居左水平居左ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 垂直居上水平居左ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 垂直居上水平居中ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 垂直居上水平居右ToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
-        private System.Windows.Forms.ToolStripMenuItem 垂直居右水平居左ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 垂直居右水平居中ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 垂直居右水平居右ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 垂直居下水平居左ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 垂直居下水平居中ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 垂直居下水平居右ToolStripMenuItem;
         private System.Windows.Forms.Panel panel3;
         public System.Windows.Forms.ProgressBar bar;
     }

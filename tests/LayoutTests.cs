@@ -44,7 +44,7 @@ namespace MyProject.Tests
                 cb.lab.ForeColor = Color.Red;
                 cb.Call("设置颜色ToolStripMenuItem_Click");
                 cb.Call("设置字体ToolStripMenuItem_Click");
-                cb.Call("垂直居右水平居中ToolStripMenuItem_Click");
+                cb.Call("垂直居下水平居中ToolStripMenuItem_Click");
                 cb.Call("图片ToolStripMenuItem_Click");
             }
             Assert.Equal(Color.Black.ToArgb(), cb.lab.ForeColor.ToArgb());
