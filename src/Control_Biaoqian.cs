@@ -474,7 +474,7 @@ namespace MyProject
             MyModule.toolbar.cb_horleft.Enabled = true;
             MyModule.toolbar.cb_horright.Enabled = true;
             MyModule.toolbar.cb_vertop.Enabled = true;
-            MyModule.toolbar.cb_.Enabled = true;
+            MyModule.toolbar.cb_vercenter.Enabled = true;
             MyModule.toolbar.cb_horcenter.Enabled = true;
             MyModule.toolbar.toolStripButton4.Enabled = true;
             MyModule.toolbar.toolStripDropDownButton1.Enabled = true;

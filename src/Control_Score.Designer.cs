@@ -366,7 +366,7 @@ namespace MyProject
             this.Name = "Control_Score";
             this.Size = new System.Drawing.Size(103, 109);
             this.Tag = "代表队";
-            this.Load += new System.EventHandler(this.Control_Pw_Load);
+            this.Load += new System.EventHandler(this.Control_Score_Load);
             this.Paint += new System.Windows.Forms.PaintEventHandler(this.Control_Score_Paint);
             this.panel2.ResumeLayout(false);
             this.contextMenuStrip1.ResumeLayout(false);

@@ -391,7 +391,7 @@ namespace MyProject
             MyModule.toolbar.cb_horleft.Enabled = false;
             MyModule.toolbar.cb_horright.Enabled = false;
             MyModule.toolbar.cb_vertop.Enabled = false;
-            MyModule.toolbar.cb_.Enabled = false;
+            MyModule.toolbar.cb_vercenter.Enabled = false;
             MyModule.toolbar.cb_horcenter.Enabled = false;
             MyModule.toolbar.toolStripButton4.Enabled = false;
             MyModule.toolbar.toolStripDropDownButton1.Enabled = false;
@@ -441,7 +441,7 @@ namespace MyProject
             MyModule.toolbar.cb_horleft.Enabled = true;
             MyModule.toolbar.cb_horright.Enabled = true;
             MyModule.toolbar.cb_vertop.Enabled = true;
-            MyModule.toolbar.cb_.Enabled = true;
+            MyModule.toolbar.cb_vercenter.Enabled = true;
             MyModule.toolbar.cb_horcenter.Enabled = true;
             MyModule.toolbar.toolStripButton4.Enabled = true;
             MyModule.toolbar.toolStripDropDownButton1.Enabled = true;
@@ -473,7 +473,7 @@ namespace MyProject
             ((Panel)sender).BorderStyle = BorderStyle.None;
         }
         #endregion
-        private void Control_Pw_Load(object sender, EventArgs e)
+        private void Control_Score_Load(object sender, EventArgs e)
         {
             // Bool_Edit may have made move already; its handlers are removed through that instance.
             if (move == null)

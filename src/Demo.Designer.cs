@@ -221,9 +221,9 @@ namespace MyProject
             this.Padding = new System.Windows.Forms.Padding(20, 8, 20, 8);
             this.Size = new System.Drawing.Size(705, 319);
             this.Tag = "";
-            this.Load += new System.EventHandler(this.Control_Biaoqian_Load);
-            this.Click += new System.EventHandler(this.Control_Biaoqian_Click);
-            this.Paint += new System.Windows.Forms.PaintEventHandler(this.Control_Biaoqian_Paint);
+            this.Load += new System.EventHandler(this.Demo_Load);
+            this.Click += new System.EventHandler(this.Demo_Click);
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.Demo_Paint);
             this.contextMenuStrip1.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -26,7 +26,7 @@ namespace MyProject
 
         }
         
-        private void Control_Biaoqian_Paint(object sender, PaintEventArgs e)
+        private void Demo_Paint(object sender, PaintEventArgs e)
         {
             if (_bool_Edit)
             {
@@ -120,7 +120,7 @@ namespace MyProject
             }
         }
 
-        public void Control_Biaoqian_Click(object sender, EventArgs e)
+        public void Demo_Click(object sender, EventArgs e)
         {
             if (UserControlBtnClicked != null)
             {
@@ -129,7 +129,7 @@ namespace MyProject
             }
         }
 
-        private void Control_Biaoqian_Load(object sender, EventArgs e)
+        private void Demo_Load(object sender, EventArgs e)
         {
             this.LostFocus += new EventHandler(Control_LostFocus);
             this.GotFocus += new EventHandler(Control_GotFocus);

@@ -561,7 +561,7 @@ namespace MyProject
 			importWordFrm.ShowDialog();
 			this.InitDataGrid();
 		}
-		private void dataGridView4_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		private void dataGridView2_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			if (e.KeyData == System.Windows.Forms.Keys.Delete)
 			{

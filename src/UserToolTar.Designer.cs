@@ -43,7 +43,7 @@ namespace MyProject
             this.cb_horright = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator13 = new System.Windows.Forms.ToolStripSeparator();
             this.cb_vertop = new System.Windows.Forms.ToolStripButton();
-            this.cb_ = new System.Windows.Forms.ToolStripButton();
+            this.cb_vercenter = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton4 = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripDropDownButton1 = new System.Windows.Forms.ToolStripDropDownButton();
@@ -83,7 +83,7 @@ namespace MyProject
             this.cb_horright,
             this.toolStripSeparator13,
             this.cb_vertop,
-            this.cb_,
+            this.cb_vercenter,
             this.toolStripButton4,
             this.toolStripSeparator1,
             this.toolStripDropDownButton1,
@@ -259,17 +259,17 @@ namespace MyProject
             this.cb_vertop.ToolTipText = "垂直居上";
             this.cb_vertop.Click += new System.EventHandler(this.toolStripButton2_Click);
             // 
-            // cb_
+            // cb_vercenter
             // 
-            this.cb_.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.cb_.Image = global::MyProject.Properties.Resources.垂直居中;
-            this.cb_.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.cb_.Name = "cb_";
-            this.cb_.Size = new System.Drawing.Size(23, 28);
-            this.cb_.Tag = "lab";
-            this.cb_.Text = "toolStripButton22";
-            this.cb_.ToolTipText = "垂直居中";
-            this.cb_.Click += new System.EventHandler(this.cb__Click);
+            this.cb_vercenter.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.cb_vercenter.Image = global::MyProject.Properties.Resources.垂直居中;
+            this.cb_vercenter.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.cb_vercenter.Name = "cb_vercenter";
+            this.cb_vercenter.Size = new System.Drawing.Size(23, 28);
+            this.cb_vercenter.Tag = "lab";
+            this.cb_vercenter.Text = "toolStripButton22";
+            this.cb_vercenter.ToolTipText = "垂直居中";
+            this.cb_vercenter.Click += new System.EventHandler(this.cb_vercenter_Click);
             // 
             // toolStripButton4
             // 
@@ -475,7 +475,7 @@ namespace MyProject
         public System.Windows.Forms.ToolStripButton cb_horright;
         public System.Windows.Forms.ToolStripSeparator toolStripSeparator13;
         public System.Windows.Forms.ToolStripButton cb_vertop;
-        public System.Windows.Forms.ToolStripButton cb_;
+        public System.Windows.Forms.ToolStripButton cb_vercenter;
         public System.Windows.Forms.ToolStripButton toolStripButton4;
         public System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         public System.Windows.Forms.ToolStripMenuItem 更换背景ToolStripMenuItem;

@@ -205,7 +205,7 @@ namespace MyProject
             }
         }
         //标签垂直居中
-        private void cb__Click(object sender, EventArgs e)
+        private void cb_vercenter_Click(object sender, EventArgs e)
         {
             if (MyModule.lab == null)
                 return;

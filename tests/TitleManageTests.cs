@@ -127,7 +127,7 @@ namespace MyProject.Tests
                 tm.Call("deletesql");
                 Assert.Equal("9", num.Text);
                 tm.Call("tl_del_Click");
-                tm.Call("dataGridView4_KeyDown", tm.dataGridView2, new KeyEventArgs(Keys.Delete));
+                tm.Call("dataGridView2_KeyDown", tm.dataGridView2, new KeyEventArgs(Keys.Delete));
                 Assert.Equal("0", Sql("select count(*) from 题库"));
                 Assert.Equal(new[] { "请输入题目!", "添加失败！", "请输入题目序号!", "添加失败！", "添加成功!", "正在编辑题目，不能选择其它题目！", "更新成功!", "删除成功！", "删除成功！", "删除成功！" }, d.Said);
             }
