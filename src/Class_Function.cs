@@ -110,7 +110,6 @@ namespace MyProject
         /// </summary>
         public static bool SetColor(string str1, string str2, DataGridViewCellStyle control,string flag)
         {
-           Ini write = new Ini(Application.StartupPath + "/config.ini");
             ColorDialog pre = new ColorDialog();
             if (pre.ShowDialog() == DialogResult.OK)
             {
@@ -490,7 +489,6 @@ namespace MyProject
                 openfile.RestoreDirectory = true;
                 if (openfile.ShowDialog() == DialogResult.OK)
                 {
-                    FileInfo inf = new FileInfo(openfile.FileName);
                     string str = "update " + str_tabel + " set 音频=? where id=?";
                     OleDbConnection con = MyModule.getcon();
                     OleDbCommand cal = new OleDbCommand(str, con);

@@ -674,7 +674,6 @@ namespace MyProject
             {
                 HttpWebRequest myRequest = (HttpWebRequest)WebRequest.Create(url);
                 myResponse = myRequest.GetResponse();
-                Stream stream = myResponse.GetResponseStream();
                 byte[] btArray = new byte[1024];
                 outstream = CreateFile(fileName);
                 Stream instream = myResponse.GetResponseStream();
